@@ -312,4 +312,13 @@ namespace SAWSSDKLib {
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _ISHAppObjectEvents_PromptUndoCheckoutChangedFileEventHandler();
+    
+    /// <summary>
+    /// The managed event interface of _ISHAppObjectEvents, implemented by SAWSAppObjectClass and
+    /// served by _ISHAppObjectEvents_EventProvider. Nothing subscribes, so it declares no events.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_ISHAppObjectEvents), typeof(_ISHAppObjectEvents_EventProvider))]
+    public interface _ISHAppObjectEvents_Event {
+    }
 }

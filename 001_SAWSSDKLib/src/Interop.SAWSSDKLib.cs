@@ -120,6 +120,15 @@ namespace SAWSSDKLib
 
 
 
+    /// <summary>
+    /// The merge settings that the get-latest calls take. GetLatestSource passes a fresh one with
+    /// nothing set, so no members are declared.
+    /// </summary>
+    [ComImport, Guid("5F0307F9-D427-463F-9101-9DC005FCDC1C"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType((short)4288)]
+    public interface ISAWSDiffMergeParam
+    {
+    }
+
     [ComImport, Guid("749CB9CD-44D3-418C-843E-072DCFE6131C"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType((short)4288)]
     public interface ISAWSFileCommonInfoSet
     {
@@ -195,6 +204,20 @@ namespace SAWSSDKLib
         object Item(int index);
         [DispId(-4), TypeLibFunc((short) 1)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
+        [DispId(0x00000001)]
+        int Count { get; }
+    }
+
+    /// <summary>
+    /// One ordering entry of a history query: the field to sort by and its direction.
+    /// </summary>
+    [ComImport, Guid("E06F51CB-171E-4626-BF5B-DB3EF05BBC74"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType((short)4288)]
+    public interface ISAWSHistoryOrderBy
+    {
+        [DispId(0x00000001)]
+        Enum_HistorySortBy HistorySortBy { get; set; }
+        [DispId(0x00000002)]
+        bool OrderAscending { get; set; }
     }
 
     [ComImport, Guid("3E96BD36-737C-457B-8BDD-AE2F8356A440"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType((short)4288)]
@@ -271,6 +294,12 @@ namespace SAWSSDKLib
         bool AddFileExtension([MarshalAs(UnmanagedType.BStr)] string FileExtension);
         [DispId(0x00000003)]
         bool AddFileSubString([MarshalAs(UnmanagedType.BStr)] string FileSubString);
+        [DispId(0x00000004)]
+        DateTime DateFrom { get; set; }
+        [DispId(0x00000005)]
+        DateTime DateTo { get; set; }
+        [DispId(0x00000006)]
+        bool IsRecursive { get; set; }
         [DispId(0x00000007)]
         bool AddOrder([MarshalAs(UnmanagedType.Interface)] SAWSHistoryOrderBy HistoryOrderBy);
         /// <summary>

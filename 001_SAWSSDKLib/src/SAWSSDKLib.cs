@@ -221,6 +221,16 @@ namespace SAWSSDKLib {
     }
     
     /// <summary>
+    /// Merge settings for the get-latest calls. Created empty, it leaves the server's defaults.
+    /// </summary>
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.GuidAttribute("28A2C004-1A10-4AF1-80EE-FE36C68553F4")]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public class SAWSDiffMergeParamClass : ISAWSDiffMergeParam, SAWSSDKLib.SAWSDiffMergeParam {
+    }
+    
+    /// <summary>
     /// Set of file info objects that can be both added to and read back by count and index.
     /// </summary>
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
@@ -380,6 +390,25 @@ namespace SAWSSDKLib {
             ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +
             "0a3a")]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        public virtual extern int Count { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+    }
+    
+    /// <summary>
+    /// One ordering entry for a history query, handed to AddOrder.
+    /// </summary>
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.GuidAttribute("1E8DF4A3-CCBF-4AEF-81B5-B9B8C96C8160")]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public class SAWSHistoryOrderByClass : ISAWSHistoryOrderBy, SAWSSDKLib.SAWSHistoryOrderBy {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        public virtual extern SAWSSDKLib.Enum_HistorySortBy HistorySortBy { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        public virtual extern bool OrderAscending { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
     }
     
     /// <summary>
@@ -551,6 +580,15 @@ namespace SAWSSDKLib {
         [System.Runtime.InteropServices.DispIdAttribute(3)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool AddFileSubString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileSubString);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        public virtual extern System.DateTime DateFrom { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        public virtual extern System.DateTime DateTo { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        public virtual extern bool IsRecursive { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
         
         /// <summary>
         /// Each call appends one ordering entry, so the order of calls may set the sort priority.

@@ -49,6 +49,32 @@ namespace SAWSSDKLib
             // A fresh list replaces the one the last remove set to null.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
+
+        /// <summary>
+        /// This function unadvises every sink and releases the connection point, as the remove
+        /// methods do on the last removal.
+        /// </summary>
+        private void Finalize()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if(m_ConnectionPoint != null)
+                {
+                    foreach(_ISHAppObjectEvents_SinkHelper sinkhelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sinkhelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
         #endregion private functions
 
   

@@ -197,7 +197,7 @@ namespace ccnet.saws.plugin
 
             //Specify order/sorting for the items returned
             SAWSSDKLib.SAWSHistoryOrderBy historyOrderBy = new SAWSSDKLib.SAWSHistoryOrderByClass();
-            historyOrderBy.HistorySortBy = Enum_HistorySortBy.HST_SORTBY_DATETIME;
+            historyOrderBy.HistorySortBy = Enum_HistorySortBy.Enum_HistorySortByDate;
             // Newest first, so the first item listed is the most recent change.
             historyOrderBy.OrderAscending = false;
             projHistParam.AddOrder(historyOrderBy);
@@ -359,12 +359,12 @@ namespace ccnet.saws.plugin
             bool deleteFlag = false;
             // Local files that differ from the server copy are overwritten, so edits made in the
             // working folder are lost on each fetch.
-            Enum_ModifiedFileHandling modifyFileHandling = Enum_ModifiedFileHandling.MOD_FH_OVERWRITE_LOCAL;
-            Enum_EOL eol = Enum_EOL.SSP_EOL_UNIX;
+            Enum_ModifiedFileHandling modifyFileHandling = Enum_ModifiedFileHandling.Enum_ReplaceModifiedFile;
+            Enum_EOL eol = Enum_EOL.Enum_EOLUnixCR;
             // Files are compared by checksum, so a file whose time changed but whose content did
             // not is left alone.
-            Enum_CompareFileBy compareBy = Enum_CompareFileBy.COMP_FILE_CHECKSUM;
-            Enum_SetLocalFileTime setFileTime = Enum_SetLocalFileTime.SSP_SET_TIME_TO_LOCAL;
+            Enum_CompareFileBy compareBy = Enum_CompareFileBy.Enum_CompareFileByChecksum;
+            Enum_SetLocalFileTime setFileTime = Enum_SetLocalFileTime.Enum_SetLocalFileTimeCurrent;
             SAWSSDKLib.SAWSDiffMergeParam diffMergeParam = new SAWSSDKLib.SAWSDiffMergeParamClass();
 
             // Output parameteres
@@ -404,10 +404,10 @@ namespace ccnet.saws.plugin
                 int versionNumberLow = 0;
                 string labelName = result.Label;
                 string labelComment = "by CCNET";
-                bool includeSubProject = true;
+                bool cancelled;
                 string errDesc;
                 Log.Debug("Start set label \"" + labelName + "\" to the project \"" + projectPath + "\".");
-                if (SAWSObject.LabelProject(projectPath, versionNumberHigh, versionNumberLow, labelName, labelComment, includeSubProject, out errDesc) != (int)ErrorCode_General.SSE_OK)
+                if (SAWSObject.LabelProject(projectPath, versionNumberHigh, versionNumberLow, labelName, labelComment, out cancelled, out errDesc) != (int)ErrorCode_General.SSE_OK)
                 {
                     Log.Debug("Wrong in setting label to the project");
                 }
