@@ -143,10 +143,11 @@ namespace SAWSSDK
             {
                 return Fail(out ResultDescription, error);
             }
+            string project = ProjectPath(ProjectName);
             long version = ((long)VersionNumberHigh << 32) | (uint)VersionNumberLow;
-            string line = string.Join("\t", DateTime.UtcNow.ToString(TimeFormat, CultureInfo.InvariantCulture), ProjectPath(ProjectName), version, LabelName, Comment);
+            string line = string.Join("\t", DateTime.UtcNow.ToString(TimeFormat, CultureInfo.InvariantCulture), project, version, LabelName, Comment);
             File.AppendAllText(Path.Combine(repository, "labels.txt"), line + "\n");
-            ResultDescription = "Labelled " + ProjectPath(ProjectName) + " \"" + LabelName + "\".";
+            ResultDescription = "Labelled " + project + " \"" + LabelName + "\".";
             return (int)ErrorCode_General.SSE_OK;
         }
 
