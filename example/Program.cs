@@ -76,7 +76,15 @@ class Program
         {
             Console.WriteLine("  " + m.Version + "  " + m.UserName + "  " + m.ModifiedTime + "  " + (m.FileName ?? m.FolderName) + "  " + m.Comment);
         }
-        sourceControl.GetSource(current);
+        try
+        {
+            sourceControl.GetSource(current);
+        }
+        catch (CruiseControlException e)
+        {
+            Console.WriteLine("The integration failed: " + e.Message);
+            return 1;
+        }
         current.Succeeded = true;
         sourceControl.LabelSourceControl(current);
         return 0;

@@ -119,13 +119,17 @@ public class SawsPluginTests : IDisposable
     }
 
     [Fact]
-    public void GetSourceFetchesTheProjectIntoTheWorkingDirectoryUnderTheArtifactDirectory()
+    public void GetSourceFetchesTheProjectIntoTheWorkingDirectoryUnderTheArtifactDirectory_AndFailsTheBuildWhenItCant()
     {
-        SignedIn(Plugin()).GetSource(Result());
+        SAWS_PLUGIN plugin = SignedIn(Plugin());
+        plugin.GetSource(Result());
 
         Assert.Equal("int main() { return 0; }\n", File.ReadAllText(Path.Combine(artifacts, "work", "main.c")));
         Assert.True(File.Exists(Path.Combine(artifacts, "work", "lib", "util.c")));
         Assert.False(File.Exists(Path.Combine(artifacts, "work", "x.txt")));
+
+        Directory.Move(Path.Combine(root, "main", "tree", "App"), Path.Combine(root, "main", "tree", "Gone"));
+        Assert.Throws<CruiseControlException>(() => plugin.GetSource(Result()));
     }
 
     [Fact]
@@ -139,7 +143,7 @@ public class SawsPluginTests : IDisposable
     }
 
     [Fact]
-    public void GetModificationsGivesNullUntilItCanConnectAndLogIn_ThenKeepsTheLogin()
+    public void GetModificationsGivesNullUntilItCanConnectAndLogIn_ThenKeepsTheLoginUntilTheServerRestarts()
     {
         SAWS_PLUGIN plugin = Plugin();
         File.WriteAllText(Path.Combine(root, "port.txt"), (Port + 1) + "\n");
@@ -153,6 +157,11 @@ public class SawsPluginTests : IDisposable
         Assert.Equal(2, plugin.GetModifications(Result(), Result()).Length);
 
         File.WriteAllText(Path.Combine(root, "users.txt"), "ci\tother\n");
+        Assert.Equal(2, plugin.GetModifications(Result(), Result()).Length);
+
+        File.WriteAllText(Path.Combine(root, "users.txt"), "ci\tpw\n");
+        File.SetLastWriteTimeUtc(Path.Combine(root, "port.txt"), DateTime.UtcNow.AddMinutes(1));
+        Assert.Null(plugin.GetModifications(Result(), Result()));
         Assert.Equal(2, plugin.GetModifications(Result(), Result()).Length);
     }
 

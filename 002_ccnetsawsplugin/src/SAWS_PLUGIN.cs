@@ -176,9 +176,9 @@ namespace ccnet.saws.plugin
         public Modification[] GetModifications(IIntegrationResult from, IIntegrationResult to)
         {
 
-            // The sign-in result is kept for the life of this instance, so the connect and login
-            // happen once per instance; a failed attempt leaves b_login false and is retried on
-            // the next call.
+            // The sign-in result is kept until a history query fails, so the connect and login
+            // happen once per session; a failed attempt or query leaves b_login false and the
+            // sign-in is retried on the next call.
             if (!b_login)
             {
                 b_login = IsLogin();
@@ -233,6 +233,7 @@ namespace ccnet.saws.plugin
             {
                 Log.Debug("Wrong in getting history.");
                 Log.Debug(errDesc);
+                b_login = false;
                 return null;
             }
             Log.Debug(errDesc);
@@ -298,7 +299,7 @@ namespace ccnet.saws.plugin
                     }
                     else
                     {
-                        Log.Debug("Wrong in getting source");
+                        throw new CruiseControlException("Wrong in getting source");
                     }
                 }
         }
@@ -376,8 +377,8 @@ namespace ccnet.saws.plugin
 
             int ret = SAWSObject.GetLatestProject(projectName, workFolder, getLatest, deleteFlag, modifyFileHandling, eol, compareBy, setFileTime, diffMergeParam, out isAllSameVersion, out errDesc, out resultSet);
             Log.Debug(errDesc);
-            // Any code other than SSE_OK is reported to GetSource as a failure, which only logs it
-            // and does not stop the build.
+            // Any code other than SSE_OK is reported to GetSource as a failure, which stops the
+            // build.
             if (ret == (int)ErrorCode_General.SSE_OK)
             {
                 return true ;

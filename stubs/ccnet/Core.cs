@@ -26,6 +26,16 @@ namespace ThoughtWorks.CruiseControl.Core
         void Purge(IProject project);
     }
 
+    /// <summary>
+    /// What a plug-in throws when a step fails; the host marks the integration as failed.
+    /// </summary>
+    public class CruiseControlException : Exception
+    {
+        public CruiseControlException(string message) : base(message)
+        {
+        }
+    }
+
     public class Modification
     {
         public string Version;

@@ -1,6 +1,7 @@
 // A stand-in for the SAWS SDK's application object and the SAWS server behind it. The server is
 // a data folder on this machine, named by SAWS_SERVER_ROOT:
-//   port.txt                    the server's port
+//   port.txt                    the server's port; the server rewrites it when it starts, which
+//                               ends every session
 //   users.txt                   one user a line: name, a tab, password
 //   <repository>/tree/A/B/...   the latest files of project $/A/B
 //   <repository>/history.txt    one change a line, tab-separated: UTC time (yyyy-MM-ddTHH:mm:ssZ),
@@ -35,6 +36,10 @@ namespace SAWSSDK
         string root;
         bool connected;
         string repository;
+        /// <summary>
+        /// When port.txt was written, as the connection found it.
+        /// </summary>
+        DateTime started;
 
         public static object CreateProxy()
         {
@@ -63,6 +68,7 @@ namespace SAWSSDK
                 return Fail(out ResultDescription, "No SAWS server listens on port " + ServerPort + " of " + ServerIP + ".");
             }
             connected = true;
+            started = File.GetLastWriteTimeUtc(Path.Combine(root, "port.txt"));
             ResultDescription = "Connected to the SAWS server at " + ServerIP + ":" + ServerPort + ".";
             return (int)ErrorCode_General.SSE_OK;
         }
@@ -188,6 +194,12 @@ namespace SAWSSDK
             if (repository == null)
             {
                 return "Not logged in.";
+            }
+            if (File.GetLastWriteTimeUtc(Path.Combine(root, "port.txt")) != started)
+            {
+                connected = false;
+                repository = null;
+                return "The server has restarted since this login.";
             }
             if (project == null || !project.StartsWith("$") || !Directory.Exists(ProjectFolder(project)))
             {
