@@ -54,7 +54,7 @@ namespace ccnet.saws.plugin
         /// Equals 2^32 (2147483648 * 2), the weight of the high half of a version number in
         /// parseLong.
         /// </summary>
-        private long l_number = ((long)System.Int32.MaxValue+1)*2;
+        private long l_highWeight = ((long)System.Int32.MaxValue+1)*2;
 
         private bool b_login;
 
@@ -72,14 +72,14 @@ namespace ccnet.saws.plugin
             string logFile = "";
 
             // output variables,not used
-            SAWSSDKLib.Enum_EncryptType encyptType = default(Enum_EncryptType);
-            bool compressFlag = default(bool);
-            int sserverVersion = default(int);
-            bool isLoginByKeyFile = default(bool);
-            string keyFilePath = default(string);
-            string NTDomainName = default(string);
-            bool isAdmin = default(bool);
-            string errDesc = default(string);
+            SAWSSDKLib.Enum_EncryptType encyptType;
+            bool compressFlag;
+            int sserverVersion;
+            bool isLoginByKeyFile;
+            string keyFilePath;
+            string NTDomainName;
+            bool isAdmin;
+            string errDesc;
 
             // process the connection
             int ret = SAWSObject.ConnectToServer(str_server, port, proxyType, proxyServerAddress, proxyPort,
@@ -165,12 +165,12 @@ namespace ccnet.saws.plugin
         }
 
         /// <summary>
-        /// Joins two 32-bit halves into one 64-bit version by multiplying the high half by l_number
-        /// (2^32), e.g. high 1 and low 5 give 4294967301.
+        /// Joins two 32-bit halves into one 64-bit version by multiplying the high half by
+        /// l_highWeight (2^32), e.g. high 1 and low 5 give 4294967301.
         /// </summary>
         public long parseLong(int high,int low)
         {
-            return ((long)((long)high) * l_number + (long)low);
+            return high * l_highWeight + low;
         }
 
         public Modification[] GetModifications(IIntegrationResult from, IIntegrationResult to)
@@ -369,8 +369,8 @@ namespace ccnet.saws.plugin
             SAWSSDKLib.SAWSDiffMergeParam diffMergeParam = new SAWSSDKLib.SAWSDiffMergeParamClass();
 
             // Output parameteres
-            bool isAllSameVersion = default(bool);
-            string errDesc = default(string);
+            bool isAllSameVersion;
+            string errDesc;
             SAWSOperationResultSet resultSet = new SAWSOperationResultSetClass();
 
             Log.Debug("Start to get source \"" + projectName + "\" to " + workFolder);
