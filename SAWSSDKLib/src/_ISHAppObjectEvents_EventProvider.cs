@@ -40,11 +40,11 @@ namespace SAWSSDKLib
             System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
             // This identifies the event interface whose connection point is requested, and it must
             // match the component's outgoing interface.
-            System.Guid m_uuid = new System.Guid(new Byte[] { (byte)0x5f, (byte)0x1b, (byte)0x1e, (byte)0xe7, (byte)0x64, (byte)0x85, (byte)0x84, (byte)0x40, (byte)0xae, (byte)0x78, (byte)0xbf, (byte)0xad, (byte)0xdd, (byte)0x5d, (byte)0x99, (byte)0x0A });
+            System.Guid uuid = new System.Guid(new Byte[] { 0x5f, 0x1b, 0x1e, 0xe7, 0x64, 0x85, 0x84, 0x40, 0xae, 0x78, 0xbf, 0xad, 0xdd, 0x5d, 0x99, 0x0A });
             // If the component does not expose that interface this throws, m_ConnectionPoint stays
             // null, and the next add tries again.
-            m_ConnectionPointContainer.FindConnectionPoint(ref m_uuid, out connectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref uuid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
 
             // A fresh list replaces the one the last remove set to null.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
